@@ -3,8 +3,7 @@ using PropertyChanged;
 namespace Solribex.Cursos.Mensagem;
 
 [AddINotifyPropertyChangedInterface]
-public
-    class CommandResult<T>
+public class CommandResult<T>
 {
     /// <summary>
     /// Sucesso depends only on Codigo, so Ok with any other code reports failure despite carrying
